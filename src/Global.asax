@@ -1,0 +1,1 @@
+<%@ Application Inherits="MvcApp.MvcApplication" Language="C#" %>
