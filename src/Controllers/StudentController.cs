@@ -4,12 +4,13 @@ using System.Web.Mvc;
 
 namespace MvcApp.Controllers
 {
-    public class TeacherController : Controller
+    public class StudentController : Controller
     {
-        // GET: /Teacher/
+        // GET: /Student/
 
         public ActionResult Index()
         {
+
             return View();
         }
 

@@ -4,13 +4,12 @@ using System.Web.Mvc;
 
 namespace MvcApp.Controllers
 {
-    public class StudentController : Controller
+    public class TeacherController : Controller
     {
-        // GET: /Student/
+        // GET: /Teacher/
 
         public ActionResult Index()
         {
-
             return View();
         }
 
